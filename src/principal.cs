@@ -24,6 +24,7 @@ namespace FixFileNames
         public principal()
         {
             InitializeComponent();
+            tvwArquivos.PathSeparator = Path.DirectorySeparatorChar.ToString();
             
             cmbExtensões.Items.Add("Audio");
             cmbExtensões.Items.Add("Images");
@@ -46,8 +47,8 @@ namespace FixFileNames
             }
             else
             {
-                // The root node's text is strDir without a trailing backslash, so BuildDirectory
-                // adds one, and "c:" becomes "c:\".
+                // The root node's text is strDir without a trailing separator, so BuildDirectory
+                // adds one, and "c:" becomes "c:\" (on Windows).
                 tvwArquivos.Nodes.Add("0", strDir, 1, 0);
                 this.PopulateNode(tvwArquivos.Nodes[0]);
                 tvwArquivos.SelectedNode = tvwArquivos.Nodes[0];
@@ -117,8 +118,9 @@ namespace FixFileNames
         }
 
         /// <summary>
-        /// Walks from the node up to the root, joining node texts with a backslash and always
-        /// ending with one. For example, nodes "c:" &gt; "Music" &gt; "Rock" give "c:\Music\Rock\".
+        /// Walks from the node up to the root, joining node texts with the directory separator and
+        /// always ending with one. For example, nodes "c:" &gt; "Music" &gt; "Rock" give "c:\Music\Rock\"
+        /// on Windows.
         /// </summary>
         protected string BuildDirectory(TreeNode aNode)
         {
@@ -127,10 +129,10 @@ namespace FixFileNames
 
             while (tNode != null)
             {
-                // A node text that already ends in a backslash gets no second one.
-                if (tNode.Text[tNode.Text.Length - 1] != '\\')
+                // A node text that already ends in a separator gets no second one.
+                if (tNode.Text[tNode.Text.Length - 1] != Path.DirectorySeparatorChar)
                 {
-                    sPath = "\\" + sPath;
+                    sPath = Path.DirectorySeparatorChar + sPath;
                 }
                 sPath = tNode.Text + sPath;
                 tNode = tNode.Parent;
@@ -146,10 +148,10 @@ namespace FixFileNames
             // Clearing the computed names makes Rename recompute them from the newly selected
             // files.
             fileEntriesModificado = null;
-            // FullPath uses the tree's path separator. The trailing backslash lets formatar()
+            // FullPath uses the tree's path separator. The trailing separator lets formatar()
             // strip this prefix and leave a bare file name, and lets renomear() join it back to a
             // new name.
-            nomeDaPasta = String.Format("{0}\\", tvwArquivos.SelectedNode.FullPath);
+            nomeDaPasta = String.Format("{0}{1}", tvwArquivos.SelectedNode.FullPath, Path.DirectorySeparatorChar);
 
             ArrayList arquivos = new ArrayList();
             foreach (TreeNode arquivo in tvwArquivos.SelectedNode.Nodes)
