@@ -94,6 +94,16 @@ namespace FixFileNames.Tests
             return FecharDiálogo(() => Controle<Button>(botão).PerformClick());
         }
 
+        /// <summary>Opens the window and selects the files of the folder with the file type.</summary>
+        private TreeNode SelecionarArquivos(string pasta, int tipo = 0)
+        {
+            Abrir();
+            Controle<ComboBox>("cmbExtensões").SelectedIndex = tipo;
+            TreeNode nó = SelecionarPasta(pasta);
+            Clicar("btnSelecionar");
+            return nó;
+        }
+
         [Fact]
         public void Start_RootListsItsSubfolders()
         {
@@ -172,10 +182,7 @@ namespace FixFileNames.Tests
         public void Preview_TickedRulesGiveTheNewNames()
         {
             CriarArquivos("Music", "7 my  song (live).MP3", "a,b-c_d.txt");
-            Abrir();
-            Controle<ComboBox>("cmbExtensões").SelectedIndex = 4;
-            SelecionarPasta("Music");
-            Clicar("btnSelecionar");
+            SelecionarArquivos("Music", 4);
             Controle<TextBox>("txtTextoOriginal").Text = "song";
             Controle<TextBox>("txtTextoDesejado").Text = "tune";
             Controle<TextBox>("txtPrimeiroTermo").Text = "the band ";
@@ -190,10 +197,7 @@ namespace FixFileNames.Tests
         public void Preview_OnlyFilesWithTheExtensionAreKept()
         {
             CriarArquivos("Music", "a.mp3", "b.txt");
-            Abrir();
-            Controle<ComboBox>("cmbExtensões").SelectedIndex = 4;
-            SelecionarPasta("Music");
-            Clicar("btnSelecionar");
+            SelecionarArquivos("Music", 4);
             Controle<CheckBox>("chkIncluirTermo").Checked = false;
             Controle<TextBox>("txtExtensão").Text = "mp3";
 
@@ -207,9 +211,7 @@ namespace FixFileNames.Tests
         public void Preview_ForbiddenCharacterStopsWithTheError()
         {
             CriarArquivos("Music", "a.mp3");
-            Abrir();
-            SelecionarPasta("Music");
-            Clicar("btnSelecionar");
+            SelecionarArquivos("Music");
             Controle<TextBox>("txtTextoOriginal").Text = "a";
             Controle<TextBox>("txtTextoDesejado").Text = "b/c";
 
@@ -222,9 +224,7 @@ namespace FixFileNames.Tests
         public void Rename_RenamesTheFilesOnDiskAndReloadsTheTree()
         {
             CriarArquivos("Music", "1 first (live).mp3", "second song.mp3");
-            Abrir();
-            TreeNode música = SelecionarPasta("Music");
-            Clicar("btnSelecionar");
+            TreeNode música = SelecionarArquivos("Music");
             Controle<CheckBox>("chkIncluirTermo").Checked = false;
 
             Assert.Equal("Warning", Clicar("btnRenomear"));
@@ -239,9 +239,7 @@ namespace FixFileNames.Tests
         public void Rename_MissingFileShowsTheError()
         {
             CriarArquivos("Music", "a.mp3");
-            Abrir();
-            SelecionarPasta("Music");
-            Clicar("btnSelecionar");
+            SelecionarArquivos("Music");
             File.Delete(Caminho("Music", "a.mp3"));
 
             Assert.Equal("Error", Clicar("btnRenomear"));
