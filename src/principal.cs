@@ -96,13 +96,12 @@ namespace FixFileNames
 
                 foreach (System.IO.FileSystemInfo file in files4)
                 {
-                    // Each test compares the whole attribute value, so a file is left out only
-                    // when its attributes equal exactly one of these flags.
-                    if (file.Attributes.CompareTo(System.IO.FileAttributes.Hidden) != 0 && 
-                        file.Attributes.CompareTo(System.IO.FileAttributes.System) != 0 &&
-                        file.Attributes.CompareTo(System.IO.FileAttributes.Directory) != 0 &&
-                        file.Attributes.CompareTo(System.IO.FileAttributes.Temporary) != 0 &&
-                        file.Attributes.CompareTo(System.IO.FileAttributes.ReadOnly) != 0)
+                    // A file is left out when any one of these flags is set in its attributes.
+                    if (!file.Attributes.HasFlag(System.IO.FileAttributes.Hidden) && 
+                        !file.Attributes.HasFlag(System.IO.FileAttributes.System) &&
+                        !file.Attributes.HasFlag(System.IO.FileAttributes.Directory) &&
+                        !file.Attributes.HasFlag(System.IO.FileAttributes.Temporary) &&
+                        !file.Attributes.HasFlag(System.IO.FileAttributes.ReadOnly))
                     {
                         TreeNode fileNode = new TreeNode(file.Name, 2, 2);
                         // The tag is how btnSelecionar_Click tells files apart from the "PASTA"

@@ -141,6 +141,20 @@ namespace FixFileNames.Tests
         }
 
         [Fact]
+        public void Browse_HiddenOrReadOnlyEntriesAreNotListedAsFiles()
+        {
+            CriarArquivos("Music", "a.mp3", ".b.mp3");
+            CriarArquivos(Path.Combine("Music", ".live"));
+            new FileInfo(Caminho("Music", ".b.mp3")).IsReadOnly = true;
+            Abrir();
+            Controle<ComboBox>("cmbExtensões").SelectedIndex = 4;
+
+            TreeNode música = SelecionarPasta("Music");
+
+            Assert.Equal(new[] { ".live", "a.mp3" }, Textos(música));
+        }
+
+        [Fact]
         public void FileType_ReloadsTheSelectedFolderWithTheNewPatterns()
         {
             CriarArquivos("Music", "a.mp3", "b.txt", "c.log");
