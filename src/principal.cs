@@ -41,6 +41,8 @@ namespace FixFileNames
         {
             if (tvwArquivos.SelectedNode != null)
             {
+                // A file node is not a folder to list: its folder is reloaded instead.
+                if (Convert.ToString(tvwArquivos.SelectedNode.Tag) == "ARQUIVO") { tvwArquivos.SelectedNode = tvwArquivos.SelectedNode.Parent; }
                 tvwArquivos.SelectedNode.Nodes.Clear();
                 this.PopulateNode(tvwArquivos.SelectedNode);
                 tvwArquivos.SelectedNode.Expand();

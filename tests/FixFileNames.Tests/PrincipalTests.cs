@@ -63,7 +63,7 @@ namespace FixFileNames.Tests
             return lista.Items.Cast<object>().Select(i => i.ToString()).OrderBy(t => t, StringComparer.Ordinal).ToArray();
         }
 
-        /// <summary>Runs the action; a modal dialog it opens is closed, and its caption returned.</summary>
+        /// <summary>Runs the action; each modal dialog it opens is closed, and the last one's caption returned.</summary>
         private string FecharDiálogo(Action ação)
         {
             string título = null;
@@ -72,7 +72,6 @@ namespace FixFileNames.Tests
             {
                 Form diálogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
                 if (diálogo == null) { return; }
-                timer.Stop();
                 título = diálogo.Text;
                 diálogo.Close();
             };
@@ -167,6 +166,19 @@ namespace FixFileNames.Tests
         }
 
         [Fact]
+        public void FileType_WithAFileSelectedReloadsItsFolder()
+        {
+            CriarArquivos("Music", "a.mp3", "b.txt");
+            Abrir();
+            TreeNode música = SelecionarPasta("Music");
+            Árvore.SelectedNode = música.Nodes[0];
+
+            Controle<ComboBox>("cmbExtensões").SelectedIndex = 2;
+
+            Assert.Equal(new[] { "b.txt" }, Textos(música));
+        }
+
+        [Fact]
         public void Select_ListsTheFolderFilesAndShowsTheFolder()
         {
             CriarArquivos("Music", "a.mp3", "b.wav", "c.txt");
@@ -247,6 +259,18 @@ namespace FixFileNames.Tests
             Assert.Equal(esperados, Directory.GetFiles(Caminho("Music")).Select(Path.GetFileName).OrderBy(t => t, StringComparer.Ordinal).ToArray());
             Assert.Equal(esperados, Textos(música));
             Assert.Equal("", Controle<TextBox>("txtPasta").Text);
+        }
+
+        [Fact]
+        public void Rename_WithAFileSelectedInTheTreeReportsSuccess()
+        {
+            CriarArquivos("Music", "a.mp3");
+            TreeNode música = SelecionarArquivos("Music");
+            Árvore.SelectedNode = música.Nodes[0];
+
+            Assert.Equal("Warning", Clicar("btnRenomear"));
+
+            Assert.Equal(new[] { "A.mp3" }, Textos(música));
         }
 
         [Fact]
