@@ -68,12 +68,21 @@ namespace FixFileNames
 
             int tamanho = 0;
 
-            for (int i = 0; i < dirInfo.GetDirectories().Length; i++)
+            try
             {
-                TreeNode dirNode = new TreeNode(dirInfo.GetDirectories()[i].Name, 1, 0);
-                dirNode.Tag = "PASTA";
-                aNode.Nodes.Add(dirNode);
-                tamanho++;
+                for (int i = 0; i < dirInfo.GetDirectories().Length; i++)
+                {
+                    TreeNode dirNode = new TreeNode(dirInfo.GetDirectories()[i].Name, 1, 0);
+                    dirNode.Tag = "PASTA";
+                    aNode.Nodes.Add(dirNode);
+                    tamanho++;
+                }
+            }
+            catch (UnauthorizedAccessException)
+            {
+                this.Cursor = Cursors.Arrow;
+                MessageBox.Show("Access to the folder\n\n" + directory + "\n\nwas denied.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             String extensões = this.extensõesPossíveis[cmbExtensões.SelectedIndex];
