@@ -573,6 +573,7 @@ namespace FixFileNames
         {
             AboutBox about = new AboutBox();
             about.ShowDialog();
+            about.Dispose();
         }
     }
 }
