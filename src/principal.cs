@@ -87,15 +87,13 @@ namespace FixFileNames
 
             String extensões = this.extensõesPossíveis[cmbExtensões.SelectedIndex];
 
-            string[] extensões2 = extensões.Split(' ');
-
-            foreach (string extensão in extensões2)
+            foreach (string extensão in extensões.Split(' '))
             {
-                System.IO.FileSystemInfo[] files4 = dirInfo.GetFileSystemInfos(extensão);
+                System.IO.FileSystemInfo[] files = dirInfo.GetFileSystemInfos(extensão);
 
                 // The 1000 limit is checked per pattern, not for all patterns together. On return,
                 // the subfolders and any files from earlier patterns stay in the node.
-                if(files4.Length > 1000)
+                if(files.Length > 1000)
                 {
                     this.Cursor = Cursors.Arrow;
                     aNode.StateImageIndex   = 0;
@@ -105,7 +103,7 @@ namespace FixFileNames
                     return; // chega de ler arquivos... então, sai do método.
                 }
 
-                foreach (System.IO.FileSystemInfo file in files4)
+                foreach (System.IO.FileSystemInfo file in files)
                 {
                     // A file is left out when any one of these flags is set in its attributes.
                     if (!file.Attributes.HasFlag(System.IO.FileAttributes.Hidden) && 
