@@ -548,20 +548,19 @@ namespace FixFileNames
             inicializa();
         }
 
-        private delegate void ShowContextMenuDelegate(TreeNode node);
+        private delegate void SelectNodeDelegate(TreeNode node);
 
         private void tvwArquivos_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                ShowContextMenuDelegate d = new ShowContextMenuDelegate(ShowContextMenu);
                 // Deferred with BeginInvoke so the selection change runs after the tree has
                 // finished handling the click.
-                this.BeginInvoke(d, e.Node);
+                this.BeginInvoke(new SelectNodeDelegate(SelectNode), e.Node);
             }
         }
         TreeNode últimoNó;
-        void ShowContextMenu(TreeNode node)
+        void SelectNode(TreeNode node)
         {
             tvwArquivos.SelectedNode = node;
             últimoNó = tvwArquivos.SelectedNode;
